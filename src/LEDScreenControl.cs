@@ -38,9 +38,9 @@ namespace LEDScreenSharp
         /// Right-aligns a count in four characters so the columns line up, e.g. 7 becomes "   7".
         /// Counts wider than four digits are not cut and push the row wider.
         /// </summary>
-        static string FormatString(int str)
+        static string FormatString(int count)
         {
-            return str.ToString().PadLeft(4, ' ');
+            return count.ToString().PadLeft(4, ' ');
         }
 
         /// <summary>
