@@ -31,7 +31,7 @@ namespace LEDScreenSharp
             if (StatisticsInfo.StatisticsType)
                 return wrap.ShowStatistics(builder.ToString());
             else
-               return wrap.ShowWornStatistics(builder.ToString());
+                return wrap.ShowWornStatistics(builder.ToString());
         }
 
         /// <summary>
